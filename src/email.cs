@@ -23,8 +23,8 @@ namespace WinAlarm
                 imageNew = imageConvert(image);
                 string timeStamp = DateTime.Now.ToLongTimeString();
                 
-                MailMessage email = new MailMessage();
-                SmtpClient mailClient = new SmtpClient(Properties.Settings.Default.smtpClient);
+                using MailMessage email = new MailMessage();
+                using SmtpClient mailClient = new SmtpClient(Properties.Settings.Default.smtpClient);
 
                 email.From = new MailAddress(Properties.Settings.Default.mailAddress);
                 // The alert goes to the same address it is sent from.
@@ -56,7 +56,6 @@ namespace WinAlarm
                 mailClient.Credentials = new NetworkCredential(Properties.Settings.Default.emailUserName, Properties.Settings.Default.emailPassWord);
                 mailClient.EnableSsl = Properties.Settings.Default.emailSSL;
                 mailClient.Send(email);
-                mailClient.Dispose();
             }
             catch (Exception x)
             {
@@ -67,8 +66,9 @@ namespace WinAlarm
 
         public static byte[] imageConvert(Image image)
         {
-            ImageConverter converter = new ImageConverter();
-            return (byte[])converter.ConvertTo(image, typeof(byte[]));
+            MemoryStream stream = new MemoryStream();
+            image.Save(stream, ImageFormat.Jpeg);
+            return stream.ToArray();
         }
 
     }
