@@ -33,16 +33,11 @@ namespace WinAlarm
                 email.Subject = "WinAlarm has detected camera motion";
                 email.Body = "New WinAlarm Notification:\r\nlogged at " + timeStamp;
 
-                Attachment data;
-                MemoryStream stream;
-
                 // If the snapshot cannot be attached, the error is shown and the mail is still
                 // sent without it.
                 try
                 {
-                    stream = new MemoryStream(imageNew);
-                    data = new Attachment(stream, "image", "image/jpeg");
-                    email.Attachments.Add(data);
+                    email.Attachments.Add(new Attachment(new MemoryStream(imageNew), "image", "image/jpeg"));
 
                 }
                 catch (Exception e)
